@@ -1,5 +1,4 @@
 using FistVR;
-using UnityEditor;
 using UnityEngine;
 
 /// <summary>

@@ -5,6 +5,12 @@ namespace TordaLio.Maxwell
 {
     public partial class GameObjectToggleOnInteract : FVRInteractiveObject
     {
+        public GameObject ToggleGameObject;
+        public GameObject InvertedToggleGameObject;
+        public GameObject InvertedToggleGameObject2;
+        public GameObject InvertedToggleGameObject3;
+        private bool _isToggled;
+
         public GameObjectToggleOnInteract() => _isToggled = false;
 
         public override void SimpleInteraction(FVRViveHand hand)

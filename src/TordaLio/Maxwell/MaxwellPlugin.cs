@@ -1,7 +1,7 @@
 using System.IO;
 using System.Reflection;
 using BepInEx;
-using BepInEx.Configuration;
+using BepInEx.Logging;
 using FistVR;
 using HarmonyLib;
 using OtherLoader;
@@ -15,6 +15,9 @@ namespace TordaLio.Maxwell
     [BepInDependency("nrgill28.OtherLoader", "1.1.3")]
     public partial class MaxwellPlugin : BaseUnityPlugin
     {
+        public static string BasePath;
+        internal static new ManualLogSource Logger;
+
         /// <summary>
         /// Resolved once from the plugin assembly's own location, so bundled assets are found
         /// beside the DLL.
